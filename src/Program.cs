@@ -7,9 +7,13 @@ namespace TweetMyApps {
 
     static class Program {
 
-        // Sets each NAME=VALUE argument, saves once, then prints every setting.
+        // Pulls in the previous version's settings once, sets each NAME=VALUE argument, saves once, then prints every setting.
         static int Main(string[] args) {
             Settings settings = Settings.Default;
+            if (settings.UpgrageSettingsThroughVersions) {
+                settings.Upgrade();
+                settings.UpgrageSettingsThroughVersions = false;
+            }
             foreach (string arg in args) {
                 int equals = arg.IndexOf('=');
                 SettingsProperty property = equals > 0 ? settings.Properties[arg.Substring(0, equals)] : null;

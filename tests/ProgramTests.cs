@@ -28,7 +28,7 @@ namespace TweetMyApps.Tests {
             var (exitCode, lines, _) = Start();
             Assert.Equal(0, exitCode);
             Assert.Equal(new[] { "AutoUpdateDBOnStart=True", "DownloadAppDB=True", "LastTweet=", "TweetApplicationsName=False",
-                "TweetTemplate=I've been doing {0}", "TwitterLogin=", "TwitterPassword=", "UpgrageSettingsThroughVersions=True" },
+                "TweetTemplate=I've been doing {0}", "TwitterLogin=", "TwitterPassword=", "UpgrageSettingsThroughVersions=False" },
                 lines[..^1].Order());
         }
 
@@ -51,6 +51,16 @@ namespace TweetMyApps.Tests {
                 Assert.Contains(refused, error);
             }
             Assert.Contains("TwitterLogin=alice", Start().lines);
+        }
+
+        [Fact]
+        public void NewVersionTakesThePreviousVersionsSettings() {
+            Start("TwitterLogin=alice");
+            string version = Path.GetDirectoryName(Directory.GetFiles(home, "user.config", SearchOption.AllDirectories).Single());
+            Directory.Move(version, Path.Combine(Path.GetDirectoryName(version), "0.9.0.0"));
+            var (_, lines, _) = Start();
+            Assert.Contains("TwitterLogin=alice", lines);
+            Assert.Contains("UpgrageSettingsThroughVersions=False", lines);
         }
     }
 }
